@@ -111,6 +111,11 @@ public class GameTests
 		Example.GameOverMenu().SetActive(false);
 		screen.gameObject.SendMessage("Update");
 		Assert.False(Example.GameOverMenu().activeSelf);
+
+		screen.gameObject.SetActive(true);
+		for (int frame = 1; frame <= 6; frame++)
+			screen.gameObject.SendMessage("Update");
+		Assert.True(Example.GameOverMenu().activeSelf);
 	}
 
 	[Fact]

@@ -39,7 +39,7 @@ public class LifeGiven : MonoBehaviour
 		// Casting truncates, so 5.9 seconds left shows 5; once less than 1 second is left it
 		// becomes 0 and the screen closes, which gives about five seconds in all.
 		showtime = (int)endTimer;
-		// The showCanvas check lets the game-over menu open only once.
+		// The showCanvas check lets the game-over menu open only once per countdown.
 		if (showtime <= 0 && showCanvas == true) {
 			endTimer = 0;
 			showCanvas = false;
@@ -53,6 +53,7 @@ public class LifeGiven : MonoBehaviour
 	{
 		// Each enable restarts the countdown from six.
 		endTimer=6;
+		showCanvas=true;
 	}
 	public void OnDisable()
 	{
